@@ -37,6 +37,29 @@ namespace Branetra.nex.Tests
 		}
 
 		[Fact]
+		public void AFailedRenameMovesBothElementsBackToTheirOwnNames()
+		{
+			string a = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "x")).FullName, "a");
+			string b = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "y")).FullName, "b");
+
+			// "y/a" stops the second rename, "x/b" the third.
+			foreach (string taken in new string[] { Path.Combine(dir, "y", "a"), Path.Combine(dir, "x", "b") })
+			{
+				File.WriteAllText(a, "A");
+				File.WriteAllText(b, "B");
+				File.WriteAllText(taken, "taken");
+				NameExchangeLogic logic = new NameExchangeLogic();
+
+				Assert.False(logic.ExchangeName(new string[] { a, b }));
+				Assert.Equal(NameExchangeLogic.ErrorType.Error, logic.ErrType);
+				Assert.Equal("A", File.ReadAllText(a));
+				Assert.Equal("B", File.ReadAllText(b));
+				Assert.Equal(5, Directory.GetFileSystemEntries(dir, "*", SearchOption.AllDirectories).Length);
+				File.Delete(taken);
+			}
+		}
+
+		[Fact]
 		public void RenameToTmpTakesTheNextFreeName()
 		{
 			string a = Path.Combine(dir, "a.txt");

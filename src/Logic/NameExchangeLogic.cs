@@ -130,9 +130,9 @@ namespace Branetra.nex.Logic
                 result = wrapper2.Rename(name1);
                 if (!result)
                 {
-                    // If this step fails the first element remains under its temporary name;
-                    // nothing is rolled back.
+                    // If this step fails the first element is moved back to its own name.
                     OnError("Cannot move " + wrapper2.FullPath + ". " + wrapper2.LastErrorMessage);
+                    wrapper1.Rename(name1);
                     return false;
                 }
 
@@ -140,9 +140,11 @@ namespace Branetra.nex.Logic
                 result = wrapper1.Rename(name2);
                 if (!result)
                 {
-                    // Failing here leaves the second element renamed and the first still
-                    // temporary.
+                    // Failing here moves the second element and then the first back to their
+                    // own names.
                     OnError("Cannot move " + wrapper1.FullPath + ". " + wrapper1.LastErrorMessage);
+                    wrapper2.Rename(name2);
+                    wrapper1.Rename(name1);
                     return false;
                 }
 
