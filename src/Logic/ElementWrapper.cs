@@ -182,12 +182,9 @@ namespace Branetra.nex.Logic
 			/// <returns>True - Succeeded.</returns>
 			public override bool RenameToTmp()
 			{
-				bool succeeded;
 				string newName;
 				try
 				{
-					succeeded = false;
-
 					// Example: for "Photos" the candidates are "Photos.tmp", then "Photos.tmp(1)",
 					// "Photos.tmp(2)" and so on until one is free in the same folder.
 					newName = Name + ".tmp";
@@ -205,8 +202,7 @@ namespace Branetra.nex.Logic
 					}
 
 					// Rename and return the return value.
-					succeeded = Rename(newName);
-					return succeeded;
+					return Rename(newName);
 				}
 				catch (Exception e)
 				{
@@ -300,12 +296,9 @@ namespace Branetra.nex.Logic
 			/// <returns>True - Succeeded.</returns>
 			public override bool RenameToTmp()
 			{
-				bool succeeded;
 				string newName;
 				try
 				{
-					succeeded = false;
-
 					// Example: "a.txt" tries "a.txt.tmp", then "a.txt.tmp(1)"; the original
 					// extension stays in front of the suffix.
 					newName = Name + ".tmp";
@@ -320,8 +313,7 @@ namespace Branetra.nex.Logic
 					}
 
 					// Rename and return the return value.
-					succeeded = Rename(newName);
-					return succeeded;
+					return Rename(newName);
 				}
 				catch (Exception e)
 				{
